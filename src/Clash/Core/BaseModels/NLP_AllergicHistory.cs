@@ -1,0 +1,46 @@
+/*
+ * Maps one allergy-history vocabulary entry in NLP_AllergicHistory: a stored number, a Chinese
+ * name and a search string. Only CName is initialised, so AnalysisWord starts null.
+ */
+namespace Zalvirio.Clash.Core.BaseModels
+{
+    using System;
+    using SqlSugar;
+    /// <summary>
+    /// 过敏史
+    /// </summary>
+    [SugarTable("NLP_AllergicHistory")]
+    [Tenant("Zalvirio_BaseData")]
+    public class NLP_AllergicHistory
+    {
+        public NLP_AllergicHistory()
+        {
+            //构造函数初始化
+            this.CName = Convert.ToString("");
+
+        }
+
+        /// <summary>
+        /// AutoIncrement, not Id, is the database-generated primary key; Id is an ordinary column
+        /// that the caller fills.
+        /// </summary>
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
+        public int AutoIncrement { get; set; }
+
+        /// <summary>
+        /// 编号
+        /// </summary>
+        public int Id { get; set; }
+
+        /// <summary>
+        /// 中文名称
+        /// </summary>
+        public string CName { get; set; }
+
+        /// <summary>
+        /// 查询字符串
+        /// </summary>
+        public string AnalysisWord { get; set; }
+
+    }   
+}

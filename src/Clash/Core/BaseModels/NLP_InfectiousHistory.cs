@@ -1,0 +1,46 @@
+/*
+ * Maps one infection-history vocabulary entry in NLP_InfectiousHistory: a stored number, a Chinese
+ * name and a search string. Only CName is initialised, so AnalysisWord starts null.
+ */
+namespace Zalvirio.Clash.Core.BaseModels
+{
+    using System;
+    using SqlSugar;
+    /// <summary>
+    /// 传染史
+    /// </summary>
+    [SugarTable("NLP_InfectiousHistory")]
+    [Tenant("Zalvirio_BaseData")]
+    public class NLP_InfectiousHistory
+    {
+        public NLP_InfectiousHistory()
+        {
+            //构造函数初始化
+            this.CName = Convert.ToString("");
+
+        }
+
+        /// <summary>
+        /// AutoIncrement, not Id, is the database-generated primary key; Id is an ordinary column
+        /// that the caller fills.
+        /// </summary>
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
+        public int AutoIncrement { get; set; }
+
+        /// <summary>
+        /// 编号
+        /// </summary>
+        public int Id { get; set; }
+
+        /// <summary>
+        /// 中文名称
+        /// </summary>
+        public string CName { get; set; }
+
+        /// <summary>
+        /// 查询字符串
+        /// </summary>
+        public string AnalysisWord { get; set; }
+
+    }   
+}

@@ -1,0 +1,203 @@
+/*
+ * Maps one nursing item to the Nur table in the Zalvirio_BaseData tenant, with names and
+ * explanation text in several language variants, HTML and XML forms of that text, and patient
+ * codes for gender, pregnancy and age. It also holds a nursing category and an icon code. The
+ * constructor assigns every column, so a new instance has no null text, and the database generates
+ * Id on insert.
+ */
+namespace Zalvirio.Clash.Core.BaseModels
+{
+    using System;
+    using SqlSugar;
+    /// <summary>
+    /// 护理
+    /// </summary>
+    [SugarTable("Nur")]
+    [Tenant("Zalvirio_BaseData")]
+    public class Nur
+    {
+        /// <summary>
+        /// Each Convert call wraps a literal and returns it unchanged in the target type, so every
+        /// line is a plain default.
+        /// </summary>
+        public Nur()
+        {
+            //构造函数初始化
+            this.CName = Convert.ToString("");
+            // Names have C, E and HC variants, while the three knowledge text families each add a
+            // CP variant; every one starts as an empty string.
+            this.EName = Convert.ToString("");
+            this.HCName = Convert.ToString("");
+            this.CExplain = Convert.ToString("");
+            this.EExplain = Convert.ToString("");
+            this.HCExplain = Convert.ToString("");
+            this.CPExplain = Convert.ToString("");
+            this.CExplainHtml = Convert.ToString("");
+            this.EExplainHtml = Convert.ToString("");
+            this.HCExplainHtml = Convert.ToString("");
+            this.CPExplainHtml = Convert.ToString("");
+            this.CXml = Convert.ToString("");
+            this.EXml = Convert.ToString("");
+            this.HCXml = Convert.ToString("");
+            this.CPXml = Convert.ToString("");
+            // A new nursing item is a plain entry until IsClassify marks it as a grouping record.
+            this.IsClassify = false;
+            // Gender and pregnancy start at 0, the code the property comments give for both
+            // groups, so the item applies to all patients by default.
+            this.Gender = Convert.ToInt32("0");
+            this.IsPregnancy = Convert.ToInt32("0");
+            // The default age window is 0 to 72000, in the unit named on the properties; keep
+            // MinAge at or below MaxAge when narrowing it.
+            this.MinAge = Convert.ToInt32("0");
+            this.MaxAge = Convert.ToInt32("72000");
+            // NurType starts empty, so an uncategorised item stores an empty category rather than
+            // null.
+            this.NurType = Convert.ToString("");
+            this.IconType = Convert.ToInt32("0");
+            // Both timestamps are local time fixed at construction, and the creator and updater
+            // ids start at 0.
+            this.CreatTime = Convert.ToDateTime(DateTime.Now);
+            this.CreateUser = Convert.ToInt32("0");
+            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
+            this.UpdateUser = Convert.ToInt32("0");
+
+        }
+
+        /// <summary>
+        /// 自增Id
+        /// </summary>
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
+        public int Id { get; set; }
+
+        /// <summary>
+        /// 护理名称（中文）
+        /// </summary>
+        public string CName { get; set; }
+
+        /// <summary>
+        /// 名（英文）
+        /// </summary>
+        public string EName { get; set; }
+
+        /// <summary>
+        /// 护理名称（简体）
+        /// </summary>
+        public string HCName { get; set; }
+
+        /// <summary>
+        /// 知识说明-文本（中文）
+        /// </summary>
+        public string CExplain { get; set; }
+
+        /// <summary>
+        /// 知识说明-文本（英文）
+        /// </summary>
+        public string EExplain { get; set; }
+
+        /// <summary>
+        /// 知识说明-文本（简体）
+        /// </summary>
+        public string HCExplain { get; set; }
+
+        /// <summary>
+        /// 知识说明-文本（繁体）
+        /// </summary>
+        public string CPExplain { get; set; }
+
+        /// <summary>
+        /// 知识说明-八股文
+        /// </summary>
+        public string CExplainHtml { get; set; }
+
+        /// <summary>
+        /// 知识说明-八股文
+        /// </summary>
+        public string EExplainHtml { get; set; }
+
+        /// <summary>
+        /// 知识说明-八股文
+        /// </summary>
+        public string HCExplainHtml { get; set; }
+
+        /// <summary>
+        /// 知识说明-八股文
+        /// </summary>
+        public string CPExplainHtml { get; set; }
+
+        /// <summary>
+        /// 知识说明-业务规则（中文）
+        /// </summary>
+        public string CXml { get; set; }
+
+        /// <summary>
+        /// 知识说明-业务规则（英文）
+        /// </summary>
+        public string EXml { get; set; }
+
+        /// <summary>
+        /// 知识说明-业务规则（简体）
+        /// </summary>
+        public string HCXml { get; set; }
+
+        /// <summary>
+        /// 知识说明-业务规则（繁体）
+        /// </summary>
+        public string CPXml { get; set; }
+
+        /// <summary>
+        /// 是否包含子类,归类数据
+        /// </summary>
+        public bool IsClassify { get; set; }
+
+        /// <summary>
+        /// 0两性，1男性，2女性
+        /// </summary>
+        public int Gender { get; set; }
+
+        /// <summary>
+        /// 是否孕妇：0两性，1非孕妇，2孕妇
+        /// </summary>
+        public int IsPregnancy { get; set; }
+
+        /// <summary>
+        /// 最小年龄（分钟）
+        /// </summary>
+        public int MinAge { get; set; }
+
+        /// <summary>
+        /// 最大年龄（分钟）
+        /// </summary>
+        public int MaxAge { get; set; }
+
+        /// <summary>
+        /// 护理类别
+        /// </summary>
+        public string NurType { get; set; }
+
+        /// <summary>
+        /// 图标
+        /// </summary>
+        public int IconType { get; set; }
+
+        /// <summary>
+        /// 创建时间
+        /// </summary>
+        public DateTime CreatTime { get; set; }
+
+        /// <summary>
+        /// 创建人
+        /// </summary>
+        public int CreateUser { get; set; }
+
+        /// <summary>
+        /// 修改时间
+        /// </summary>
+        public DateTime UpdateTime { get; set; }
+
+        /// <summary>
+        /// 修改人
+        /// </summary>
+        public int UpdateUser { get; set; }
+
+    }   
+}
