@@ -41,7 +41,7 @@ namespace Zalvirio.Core.Tests
             return type.GetProperty(property).GetCustomAttribute<SugarColumnAttribute>();
         }
 
-        private static string[] Keys(Type type, Func<SugarColumnAttribute, bool> flag)
+        private static string[] PropertiesWhere(Type type, Func<SugarColumnAttribute, bool> flag)
         {
             return type.GetProperties()
                 .Where(property => property.GetCustomAttribute<SugarColumnAttribute>() is { } column && flag(column))
@@ -53,24 +53,24 @@ namespace Zalvirio.Core.Tests
         public void BookModels_MapToTheBookTenant_WithIllKeyedByKeyNo()
         {
             AssertFolder("Zalvirio.Clash.Core.BookModels", "book", 70);
-            Assert.Equal(new[] { "KEY_NO" }, Keys(typeof(BookModels.Ill), column => column.IsPrimaryKey));
-            Assert.Empty(Keys(typeof(BookModels.Ill), column => column.IsIdentity));
+            Assert.Equal(new[] { "KEY_NO" }, PropertiesWhere(typeof(BookModels.Ill), column => column.IsPrimaryKey));
+            Assert.Empty(PropertiesWhere(typeof(BookModels.Ill), column => column.IsIdentity));
         }
 
         [Fact]
         public void BaseModels_MapToTheBaseDataTenant_WithHerIdAnIdentityKey()
         {
             AssertFolder("Zalvirio.Clash.Core.BaseModels", "Zalvirio_BaseData", 30);
-            Assert.Equal(new[] { "Id" }, Keys(typeof(BaseModels.Her), column => column.IsPrimaryKey));
-            Assert.Equal(new[] { "Id" }, Keys(typeof(BaseModels.Her), column => column.IsIdentity));
+            Assert.Equal(new[] { "Id" }, PropertiesWhere(typeof(BaseModels.Her), column => column.IsPrimaryKey));
+            Assert.Equal(new[] { "Id" }, PropertiesWhere(typeof(BaseModels.Her), column => column.IsIdentity));
         }
 
         [Fact]
         public void ClashModels_MapToTheClashTenant_WithOverdueTokenKeyedByAGuidNotIdentity()
         {
             AssertFolder("Zalvirio.Clash.Core.ClashModels", "clash", 13);
-            Assert.Equal(new[] { "Id" }, Keys(typeof(ClashModels.User_OverdueToken), column => column.IsPrimaryKey));
-            Assert.Empty(Keys(typeof(ClashModels.User_OverdueToken), column => column.IsIdentity));
+            Assert.Equal(new[] { "Id" }, PropertiesWhere(typeof(ClashModels.User_OverdueToken), column => column.IsPrimaryKey));
+            Assert.Empty(PropertiesWhere(typeof(ClashModels.User_OverdueToken), column => column.IsIdentity));
             Assert.Equal(typeof(Guid), typeof(ClashModels.User_OverdueToken).GetProperty("Id").PropertyType);
         }
 
@@ -81,8 +81,8 @@ namespace Zalvirio.Core.Tests
             var type = typeof(CdsModels.Recipe_Western_Drug);
             Assert.Equal(
                 new[] { "Id", "WesternRecipeId", "GroupId", "TableName", "TableId", "Specification", "TotalQuantity", "TotalQuantityUnit", "Usage", "Dosage", "DosageUnit", "UsageFrequency", "UsageDay", "CreateTime", "ModifyTime", "CurdUser" },
-                type.GetProperties().Select(property => Column(type, property.Name)?.ColumnName));
-            Assert.Equal(new[] { "Id" }, Keys(type, column => column.IsPrimaryKey && column.IsIdentity));
+                type.GetProperties().Select(property => property.GetCustomAttribute<SugarColumnAttribute>()?.ColumnName));
+            Assert.Equal(new[] { "Id" }, PropertiesWhere(type, column => column.IsPrimaryKey && column.IsIdentity));
         }
 
         [Fact]
@@ -93,7 +93,7 @@ namespace Zalvirio.Core.Tests
             Assert.False(name.IsNullable);
             Assert.Equal("", name.DefaultValue);
             Assert.Equal("nvarchar(50)", name.ColumnDataType);
-            Assert.Equal(new[] { "Id" }, Keys(typeof(Test1Model), column => column.IsPrimaryKey && column.IsIdentity));
+            Assert.Equal(new[] { "Id" }, PropertiesWhere(typeof(Test1Model), column => column.IsPrimaryKey && column.IsIdentity));
         }
 
         [Fact]
