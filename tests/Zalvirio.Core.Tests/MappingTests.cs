@@ -36,11 +36,6 @@ namespace Zalvirio.Core.Tests
             }
         }
 
-        private static SugarColumnAttribute Column(Type type, string property)
-        {
-            return type.GetProperty(property).GetCustomAttribute<SugarColumnAttribute>();
-        }
-
         private static string[] PropertiesWhere(Type type, Func<SugarColumnAttribute, bool> flag)
         {
             return type.GetProperties()
@@ -89,7 +84,7 @@ namespace Zalvirio.Core.Tests
         public void DbModels_MapToTheData1Tenant_WithTest1ModelNameNotNullableAndEmptyByDefault()
         {
             AssertFolder("Zalvirio.Clash.Core.DbModels", "data1_1", 1);
-            var name = Column(typeof(Test1Model), "Name");
+            var name = typeof(Test1Model).GetProperty("Name").GetCustomAttribute<SugarColumnAttribute>();
             Assert.False(name.IsNullable);
             Assert.Equal("", name.DefaultValue);
             Assert.Equal("nvarchar(50)", name.ColumnDataType);
