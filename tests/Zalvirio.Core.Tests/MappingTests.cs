@@ -50,6 +50,9 @@ namespace Zalvirio.Core.Tests
             AssertFolder("Zalvirio.Clash.Core.BookModels", "book", 70);
             Assert.Equal(new[] { "KEY_NO" }, PropertiesWhere(typeof(BookModels.Ill), column => column.IsPrimaryKey));
             Assert.Empty(PropertiesWhere(typeof(BookModels.Ill), column => column.IsIdentity));
+            var detailed = new BookModels.CH_Detailed();
+            Assert.Equal(new[] { "病历门诊号", "词条类型", "词条编号", "词条名", "词条科室" },
+                new[] { detailed.CH_Key_no, detailed.Type, detailed.Key_no, detailed.Cvocable, detailed.Dept });
         }
 
         [Fact]
