@@ -61,6 +61,7 @@ namespace Zalvirio.Core.Tests
             AssertFolder("Zalvirio.Clash.Core.BaseModels", "Zalvirio_BaseData", 30);
             Assert.Equal(new[] { "Id" }, PropertiesWhere(typeof(BaseModels.Her), column => column.IsPrimaryKey));
             Assert.Equal(new[] { "Id" }, PropertiesWhere(typeof(BaseModels.Her), column => column.IsIdentity));
+            Assert.Equal(new[] { "AutoIncrement" }, PropertiesWhere(typeof(BaseModels.NLP_BloodTransfusionHistory), column => column.IsPrimaryKey && column.IsIdentity));
         }
 
         [Fact]

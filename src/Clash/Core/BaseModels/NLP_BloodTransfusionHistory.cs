@@ -22,10 +22,10 @@ namespace Zalvirio.Clash.Core.BaseModels
         }
 
         /// <summary>
-        /// The database generates AutoIncrement, but this attribute does not mark it as the primary
-        /// key, so the entity declares no key.
+        /// AutoIncrement, not Id, is the database-generated primary key; Id is an ordinary column
+        /// that the caller fills.
         /// </summary>
-        [SugarColumn(IsIdentity = true)]
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
         public int AutoIncrement { get; set; }
 
         /// <summary>
