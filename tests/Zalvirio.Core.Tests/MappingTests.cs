@@ -82,6 +82,7 @@ namespace Zalvirio.Core.Tests
                 new[] { "Id", "WesternRecipeId", "GroupId", "TableName", "TableId", "Specification", "TotalQuantity", "TotalQuantityUnit", "Usage", "Dosage", "DosageUnit", "UsageFrequency", "UsageDay", "CreateTime", "ModifyTime", "CurdUser" },
                 type.GetProperties().Select(property => property.GetCustomAttribute<SugarColumnAttribute>()?.ColumnName));
             Assert.Equal(new[] { "Id" }, PropertiesWhere(type, column => column.IsPrimaryKey && column.IsIdentity));
+            Assert.NotEqual(new CdsModels.Studio_DepartmentConfig().Id, new CdsModels.Studio_DepartmentConfig().Id);
         }
 
         [Fact]

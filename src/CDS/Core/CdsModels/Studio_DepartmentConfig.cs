@@ -12,11 +12,11 @@ namespace Zalvirio.CDS.Core.CdsModels;
 public class Studio_DepartmentConfig
 {
     /// <summary>
-    /// The Guid key is not generated here. The caller must set Id, or every row will share
-    /// Guid.Empty.
+    /// The Guid key is made when the object is built, so each new row has its own.
     /// </summary>
     public Studio_DepartmentConfig()
     {
+        Id = Guid.NewGuid();
     }
     /// <summary>
     /// DepartmentId, Sex and StudioId are all nullable, so null can stand for "any".
