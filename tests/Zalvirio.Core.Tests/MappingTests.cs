@@ -104,6 +104,14 @@ namespace Zalvirio.Core.Tests
         }
 
         [Fact]
+        public void NewRowsCarryTheTimeTheyWereMade()
+        {
+            var stamped = Models.Select(type => (Type: type, Property: type.GetProperty("CreateTime") ?? type.GetProperty("CreatTime")))
+                .Where(model => model.Property?.PropertyType == typeof(DateTime));
+            Assert.All(stamped, model => Assert.NotEqual(default(DateTime), model.Property.GetValue(Activator.CreateInstance(model.Type))));
+        }
+
+        [Fact]
         public void IdentityColumnsAreIntegers()
         {
             var identities = Models.SelectMany(type => type.GetProperties())

@@ -13,7 +13,7 @@ public class Rec_RecordFertility
 {
     /// <summary>
     /// The G, P, L and A counts are stored as strings and start empty, not zero. Code that adds
-    /// them up must parse them first. CreateTime is not set here, so it stays DateTime.MinValue.
+    /// them up must parse them first.
     /// </summary>
     public Rec_RecordFertility()
     {
@@ -21,6 +21,7 @@ public class Rec_RecordFertility
         P_FertilityNumber = Convert.ToString("");
         L_SurvivingFetusNumber = Convert.ToString("");
         A_AbortionNumber = Convert.ToString("");
+        CreateTime = DateTime.Now;
     }
     /// <summary>
     /// 自增id

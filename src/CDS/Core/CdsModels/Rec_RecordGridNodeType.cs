@@ -12,11 +12,12 @@ namespace Zalvirio.CDS.Core.CdsModels;
 public class Rec_RecordGridNodeType
 {
     /// <summary>
-    /// The constructor sets nothing, so CreateTime and ModifyTime both stay DateTime.MinValue
-    /// unless the caller assigns them.
+    /// Only CreateTime is set here; ModifyTime stays DateTime.MinValue unless the caller assigns
+    /// it.
     /// </summary>
     public Rec_RecordGridNodeType()
     {
+        CreateTime = DateTime.Now;
     }
     [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
     public int Id { get; set; }

@@ -12,12 +12,12 @@ namespace Zalvirio.CDS.Core.CdsModels;
 public class Rec_RecordMenstrual
 {
     /// <summary>
-    /// Only the menarche age starts as an empty string. The other text fields and CreateTime are
-    /// left at their defaults: null and DateTime.MinValue.
+    /// Only the menarche age starts as an empty string; the other text fields are left null.
     /// </summary>
     public Rec_RecordMenstrual()
     {
         MenarcheAgeValue = Convert.ToString("");
+        CreateTime = DateTime.Now;
     }
     /// <summary>
     /// 自增id
