@@ -1,6 +1,8 @@
 /*
  * Reads each model group's mapping through reflection, the way the ORM reads it: the tenant and
  * table of every class in a folder, and the key, identity and column settings of one model in it.
+ * It also checks what a new instance starts with where an insert depends on it: a key of its own,
+ * a creation time, and plain default text.
  */
 using System;
 using System.Linq;
