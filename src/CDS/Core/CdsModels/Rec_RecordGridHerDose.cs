@@ -18,7 +18,7 @@ public class Rec_RecordGridHerDose
     /// </summary>
     public Rec_RecordGridHerDose()
     {
-        HerHandlingMethod = Convert.ToString("");
+        HerHandlingMethod = "";
         CreateTime = DateTime.Now;
     }
     /// <summary>

@@ -16,7 +16,7 @@ public class Rec_RecordMenstrual
     /// </summary>
     public Rec_RecordMenstrual()
     {
-        MenarcheAgeValue = Convert.ToString("");
+        MenarcheAgeValue = "";
         CreateTime = DateTime.Now;
     }
     /// <summary>

@@ -18,24 +18,24 @@ public class Rec_RecordStatus
     /// </summary>
     public Rec_RecordStatus()
     {
-        RecordTextId = Convert.ToString("");
-        ExperienceShareId = Convert.ToString("");
-        ExperiencePersonId = Convert.ToString("");
-        RecordMenstrualId = Convert.ToString("");
-        RecordFertilityId = Convert.ToString("");
-        ChineseId = Convert.ToString("");
-        Chinese_SkillId = Convert.ToString("");
-        WesternId = Convert.ToString("");
-        ShearGroupCase = Convert.ToString("");
-        ChoiceGroupCase = Convert.ToString("");
+        RecordTextId = "";
+        ExperienceShareId = "";
+        ExperiencePersonId = "";
+        RecordMenstrualId = "";
+        RecordFertilityId = "";
+        ChineseId = "";
+        Chinese_SkillId = "";
+        WesternId = "";
+        ShearGroupCase = "";
+        ChoiceGroupCase = "";
         // Rows are soft-deleted through IsDelete. Queries must filter on it, because deleted rows
         // stay in the table.
         IsDelete = false;
         IsOpenNegative = false;
         // CustomTime is free text and is kept apart from the DateTime CreateTime.
-        CustomTime = Convert.ToString("");
+        CustomTime = "";
         CreateTime = DateTime.Now;
-        MedicineId = Convert.ToString("");
+        MedicineId = "";
     }
     /// <summary>
     /// 自增id

@@ -17,15 +17,15 @@ public class Rec_RecordText
     /// </summary>
     public Rec_RecordText()
     {
-        ChiefComplaint = Convert.ToString("");
-        NowIllHistory = Convert.ToString("");
-        PreviousHistory = Convert.ToString("");
-        AllergicHistory = Convert.ToString("");
-        HealthCheckup = Convert.ToString("");
-        AuxiliaryExamination = Convert.ToString("");
-        ChineseChiefComplaint = Convert.ToString("");
-        ClinicalExamination = Convert.ToString("");
-        Diagnosis = Convert.ToString("");
+        ChiefComplaint = "";
+        NowIllHistory = "";
+        PreviousHistory = "";
+        AllergicHistory = "";
+        HealthCheckup = "";
+        AuxiliaryExamination = "";
+        ChineseChiefComplaint = "";
+        ClinicalExamination = "";
+        Diagnosis = "";
         CreateTime = DateTime.Now;
     }
     /// <summary>

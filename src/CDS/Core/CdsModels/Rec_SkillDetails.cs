@@ -17,9 +17,9 @@ public class Rec_SkillDetails
     /// </summary>
     public Rec_SkillDetails()
     {
-        OnceTime = Convert.ToString("");
-        Frequency = Convert.ToString("");
-        UseageTime = Convert.ToString("");
+        OnceTime = "";
+        Frequency = "";
+        UseageTime = "";
         CreateTime = DateTime.Now;
     }
     /// <summary>

@@ -16,7 +16,7 @@ public class Rec_Status
     /// </summary>
     public Rec_Status()
     {
-        Name = Convert.ToString("");
+        Name = "";
         CreateTime = DateTime.Now;
     }
     /// <summary>

@@ -16,8 +16,8 @@ public class Rec_SuggestedChecklist
     /// </summary>
     public Rec_SuggestedChecklist()
     {
-        SuggestCheckStrs = Convert.ToString("");
-        CheckStrs = Convert.ToString("");
+        SuggestCheckStrs = "";
+        CheckStrs = "";
         CreateTime = DateTime.Now;
     }
     /// <summary>

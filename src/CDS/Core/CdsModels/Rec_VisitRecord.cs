@@ -17,8 +17,8 @@ public class Rec_VisitRecord
     /// </summary>
     public Rec_VisitRecord()
     {
-        LastSerialNumber = Convert.ToString("");
-        Sort = Convert.ToInt32("0");
+        LastSerialNumber = "";
+        Sort = 0;
         CreateTime = DateTime.Now;
     }
     /// <summary>

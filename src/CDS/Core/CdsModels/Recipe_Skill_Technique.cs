@@ -18,19 +18,18 @@ public class Recipe_Skill_Technique
     /// </summary>
     public Recipe_Skill_Technique()
     {
-        // Convert.ToInt32("0") is just 0. The parse happens each time a row is built.
-        SkillGroupId = Convert.ToInt32("0");
-        ParentId = Convert.ToInt32("0");
-        ParentName = Convert.ToString("");
-        TopMethodName = Convert.ToString("");
-        OnceTime = Convert.ToString("");
-        Frequency = Convert.ToString("");
-        UseageTime = Convert.ToString("");
+        SkillGroupId = 0;
+        ParentId = 0;
+        ParentName = "";
+        TopMethodName = "";
+        OnceTime = "";
+        Frequency = "";
+        UseageTime = "";
         // CreateTime and ModifyTime both start at the local server time, so a new row begins with
         // the two values equal.
         CreateTime = DateTime.Now;
         ModifyTime = DateTime.Now;
-        CurdUser = Convert.ToString("0");
+        CurdUser = "0";
     }
     /// <summary>
     /// 自增id

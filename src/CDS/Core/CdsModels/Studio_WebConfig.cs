@@ -16,13 +16,12 @@ public class Studio_WebConfig
     /// </summary>
     public Studio_WebConfig()
     {
-        Domain = Convert.ToString("");
-        Principal = Convert.ToString("");
-        Administrator = Convert.ToString("");
-        // Convert.ToInt32("-1") gives -1.
-        RegisterTime = Convert.ToInt32("-1");
+        Domain = "";
+        Principal = "";
+        Administrator = "";
+        RegisterTime = -1;
         CreateTime = DateTime.Now;
-        Version = Convert.ToString("");
+        Version = "";
     }
     [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
     public int Id { get; set; }

@@ -17,8 +17,8 @@ public class User_DoctorUser
     /// </summary>
     public User_DoctorUser()
     {
-        Phone = Convert.ToString("");
-        PassWord = Convert.ToString("");
+        Phone = "";
+        PassWord = "";
         IsDelete = false;
         CreateTime = DateTime.Now;
     }

@@ -19,77 +19,77 @@ namespace Zalvirio.Clash.Core.BaseModels
         /// <summary>
         /// 中文名
         /// </summary>
-        public string CName { get; set; } = Convert.ToString("");
+        public string CName { get; set; } = "";
 
         /// <summary>
         /// 英文名
         /// </summary>
-        public string EName { get; set; } = Convert.ToString("");
+        public string EName { get; set; } = "";
 
         /// <summary>
         /// 繁体名
         /// </summary>
-        public string HCName { get; set; } = Convert.ToString("");
+        public string HCName { get; set; } = "";
 
         /// <summary>
         /// 中文说明
         /// </summary>
-        public string CExplain { get; set; } = Convert.ToString("");
+        public string CExplain { get; set; } = "";
 
         /// <summary>
         /// 英文说明
         /// </summary>
-        public string EExplain { get; set; } = Convert.ToString("");
+        public string EExplain { get; set; } = "";
 
         /// <summary>
         /// 繁体说明
         /// </summary>
-        public string HCExplain { get; set; } = Convert.ToString("");
+        public string HCExplain { get; set; } = "";
 
         /// <summary>
         /// 拼音说明
         /// </summary>
-        public string CPExplain { get; set; } = Convert.ToString("");
+        public string CPExplain { get; set; } = "";
 
         /// <summary>
         /// 中文说明Html文件路径
         /// </summary>
-        public string CExplainHtml { get; set; } = Convert.ToString("");
+        public string CExplainHtml { get; set; } = "";
 
         /// <summary>
         /// 英文说明Html文件路径
         /// </summary>
-        public string EExplainHtml { get; set; } = Convert.ToString("");
+        public string EExplainHtml { get; set; } = "";
 
         /// <summary>
         /// 繁体说明Html文件路径
         /// </summary>
-        public string HCExplainHtml { get; set; } = Convert.ToString("");
+        public string HCExplainHtml { get; set; } = "";
 
         /// <summary>
         /// 拼音说明Html文件路径
         /// </summary>
-        public string CPExplainHtml { get; set; } = Convert.ToString("");
+        public string CPExplainHtml { get; set; } = "";
 
         /// <summary>
         /// 中文Xml
         /// </summary>
-        public string CXml { get; set; } = Convert.ToString("");
+        public string CXml { get; set; } = "";
 
         /// <summary>
         /// 英文Xml
         /// </summary>
-        public string EXml { get; set; } = Convert.ToString("");
+        public string EXml { get; set; } = "";
 
         /// <summary>
         /// 繁体Xml
         /// </summary>
-        public string HCXml { get; set; } = Convert.ToString("");
+        public string HCXml { get; set; } = "";
 
         /// <summary>
         /// 拼音Xml
         /// </summary>
-        public string CPXml { get; set; } = Convert.ToString("");
+        public string CPXml { get; set; } = "";
 
         /// <summary>
         /// 是否归类
@@ -99,37 +99,37 @@ namespace Zalvirio.Clash.Core.BaseModels
         /// <summary>
         /// 性别
         /// </summary>
-        public int Gender { get; set; } = Convert.ToInt32("0");
+        public int Gender { get; set; } = 0;
 
         /// <summary>
         /// 是否怀孕
         /// </summary>
-        public int IsPregnancy { get; set; } = Convert.ToInt32("0");
+        public int IsPregnancy { get; set; } = 0;
 
         /// <summary>
         /// 最小月龄
         /// </summary>
-        public int MinAge { get; set; } = Convert.ToInt32("0");
+        public int MinAge { get; set; } = 0;
 
         /// <summary>
         /// 最大月龄
         /// </summary>
-        public int MaxAge { get; set; } = Convert.ToInt32("72000");
+        public int MaxAge { get; set; } = 72000;
 
         /// <summary>
         /// 图标类型
         /// </summary>
-        public int IconType { get; set; } = Convert.ToInt32("0");
+        public int IconType { get; set; } = 0;
 
         /// <summary>
         /// 创建人
         /// </summary>
-        public int CreateUser { get; set; } = Convert.ToInt32("0");
+        public int CreateUser { get; set; } = 0;
 
         /// <summary>
         /// 修改人
         /// </summary>
-        public int UpdateUser { get; set; } = Convert.ToInt32("0");
+        public int UpdateUser { get; set; } = 0;
 
         /// <summary>
         /// 创建时间
@@ -144,6 +144,6 @@ namespace Zalvirio.Clash.Core.BaseModels
         /// <summary>
         /// 药物类别
         /// </summary>
-        public string AidType { get; set; } = Convert.ToString("");
+        public string AidType { get; set; } = "";
     }
 }

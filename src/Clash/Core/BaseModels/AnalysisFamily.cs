@@ -24,7 +24,7 @@ namespace Zalvirio.Clash.Core.BaseModels
         /// <summary>
         /// 词条中文
         /// </summary>
-        public string CName { get; set; } = Convert.ToString("");
+        public string CName { get; set; } = "";
 
         /// <summary>
         /// 词条IDList串

@@ -69,12 +69,12 @@ namespace Zalvirio.Clash.Core.BaseModels
         /// <summary>
         /// 创建人
         /// </summary>
-        public int CreateUser { get; set; } = Convert.ToInt32("0");
+        public int CreateUser { get; set; } = 0;
 
         /// <summary>
         /// 修改人
         /// </summary>
-        public int UpdateUser { get; set; } = Convert.ToInt32("0");
+        public int UpdateUser { get; set; } = 0;
 
         /// <summary>
         /// 创建时间

@@ -18,55 +18,53 @@ namespace Zalvirio.Clash.Core.BaseModels
     public class Her
     {
         /// <summary>
-        /// Each Convert call wraps a literal, so each assignment is just that literal:
-        /// Convert.ToString("") yields an empty string, Convert.ToInt32("0") yields 0, and
-        /// Convert.ToDateTime on a DateTime returns the same value. HerType, MinDosage and
-        /// MaxDosage are not assigned here, so they keep the defaults null, 0 and 0.
+        /// HerType, MinDosage and MaxDosage are not assigned here, so they keep the defaults null, 0
+        /// and 0.
         /// </summary>
         public Her()
         {
             //构造函数初始化
-            this.CName = Convert.ToString("");
+            this.CName = "";
             // Text columns start as empty strings rather than null, so reading a name or
             // explanation before data is loaded gives an empty value instead of a null reference.
-            this.EName = Convert.ToString("");
-            this.HCName = Convert.ToString("");
-            this.CExplain = Convert.ToString("");
-            this.EExplain = Convert.ToString("");
-            this.HCExplain = Convert.ToString("");
-            this.CPExplain = Convert.ToString("");
-            this.CExplainHtml = Convert.ToString("");
-            this.EExplainHtml = Convert.ToString("");
-            this.HCExplainHtml = Convert.ToString("");
-            this.CPExplainHtml = Convert.ToString("");
-            this.CXml = Convert.ToString("");
-            this.EXml = Convert.ToString("");
-            this.HCXml = Convert.ToString("");
-            this.CPXml = Convert.ToString("");
+            this.EName = "";
+            this.HCName = "";
+            this.CExplain = "";
+            this.EExplain = "";
+            this.HCExplain = "";
+            this.CPExplain = "";
+            this.CExplainHtml = "";
+            this.EExplainHtml = "";
+            this.HCExplainHtml = "";
+            this.CPExplainHtml = "";
+            this.CXml = "";
+            this.EXml = "";
+            this.HCXml = "";
+            this.CPXml = "";
             // A new herb is a plain entry until IsClassify marks it as a grouping record with
             // sub-items.
             this.IsClassify = false;
             // 0 is the value the property comments give for both groups in the gender and
             // pregnancy codes, so a new herb applies to every patient until it is narrowed.
-            this.Gender = Convert.ToInt32("0");
-            this.IsPregnancy = Convert.ToInt32("0");
-            this.MinAge = Convert.ToInt32("0");
+            this.Gender = 0;
+            this.IsPregnancy = 0;
+            this.MinAge = 0;
             // The default age window runs from MinAge 0 to MaxAge 72000, in the unit the property
             // comments give; keep MinAge at or below MaxAge when narrowing it so the pair still
             // forms a range.
-            this.MaxAge = Convert.ToInt32("72000");
+            this.MaxAge = 72000;
             // The unit is preset to a gram label, and with DefaultDosage below and the unassigned
             // MinDosage and MaxDosage, every dosage number on a new herb is 0.
-            this.DosageUnit = Convert.ToString("g/克");
-            this.IconType = Convert.ToInt32("0");
+            this.DosageUnit = "g/克";
+            this.IconType = 0;
             // CreatTime and UpdateTime each call DateTime.Now, so both are local time fixed when
             // the object is built, not when it is saved, and they can differ by a few ticks.
-            this.CreatTime = Convert.ToDateTime(DateTime.Now);
+            this.CreatTime = DateTime.Now;
             // Creator and updater ids start at 0 until a caller supplies real user ids.
-            this.CreateUser = Convert.ToInt32("0");
-            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
-            this.UpdateUser = Convert.ToInt32("0");
-            this.DefaultDosage = Convert.ToDouble("0");
+            this.CreateUser = 0;
+            this.UpdateTime = DateTime.Now;
+            this.UpdateUser = 0;
+            this.DefaultDosage = 0;
 
         }
 

@@ -24,48 +24,48 @@ namespace Zalvirio.Clash.Core.BaseModels
         public Ill()
         {
             //构造函数初始化
-            this.ICD = Convert.ToString("");
+            this.ICD = "";
             // Names come in C, E and HC variants only, while the explanation, HTML explanation and
             // XML rule text each add a CP variant; all of them start empty.
-            this.CName = Convert.ToString("");
-            this.EName = Convert.ToString("");
-            this.HCName = Convert.ToString("");
-            this.CExplain = Convert.ToString("");
-            this.EExplain = Convert.ToString("");
-            this.HCExplain = Convert.ToString("");
-            this.CPExplain = Convert.ToString("");
-            this.CExplainHtml = Convert.ToString("");
-            this.EExplainHtml = Convert.ToString("");
-            this.HCExplainHtml = Convert.ToString("");
-            this.CPExplainHtml = Convert.ToString("");
-            this.CXml = Convert.ToString("");
-            this.EXml = Convert.ToString("");
-            this.HCXml = Convert.ToString("");
-            this.CPXml = Convert.ToString("");
+            this.CName = "";
+            this.EName = "";
+            this.HCName = "";
+            this.CExplain = "";
+            this.EExplain = "";
+            this.HCExplain = "";
+            this.CPExplain = "";
+            this.CExplainHtml = "";
+            this.EExplainHtml = "";
+            this.HCExplainHtml = "";
+            this.CPExplainHtml = "";
+            this.CXml = "";
+            this.EXml = "";
+            this.HCXml = "";
+            this.CPXml = "";
             // A new disease is a plain entry, not a grouping record with sub-items, until
             // IsClassify is set.
             this.IsClassify = false;
             // Gender and pregnancy both start at 0, the value the property comments list as
             // covering both groups.
-            this.Gender = Convert.ToInt32("0");
-            this.IsPregnancy = Convert.ToInt32("0");
-            this.MinAge = Convert.ToInt32("0");
+            this.Gender = 0;
+            this.IsPregnancy = 0;
+            this.MinAge = 0;
             // MinAge 0 and MaxAge 72000 form the default age window, in the unit the property
             // comments give.
-            this.MaxAge = Convert.ToInt32("72000");
+            this.MaxAge = 72000;
             // TWType 0 is the Western-medicine code in its property comment, so new diseases
             // default to Western medicine.
-            this.TWType = Convert.ToInt32("0");
-            this.IllType = Convert.ToString("");
+            this.TWType = 0;
+            this.IllType = "";
             // Forbid false leaves a new disease enabled; true marks it disabled.
             this.Forbid = false;
-            this.IconType = Convert.ToInt32("0");
+            this.IconType = 0;
             // Both timestamps read the local clock separately when the object is constructed, so
             // they reflect the creation of the instance rather than the database write.
-            this.CreatTime = Convert.ToDateTime(DateTime.Now);
-            this.CreateUser = Convert.ToInt32("0");
-            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
-            this.UpdateUser = Convert.ToInt32("0");
+            this.CreatTime = DateTime.Now;
+            this.CreateUser = 0;
+            this.UpdateTime = DateTime.Now;
+            this.UpdateUser = 0;
 
         }
 

@@ -17,17 +17,17 @@ namespace Zalvirio.Clash.Core.BaseModels
         public IllSynToPre()
         {
             //构造函数初始化
-            this.OnePre = Convert.ToInt32("0");
+            this.OnePre = 0;
             // All three premise slots start at 0, so a row that fills only the first level keeps 0
             // in the other two.
-            this.TwoPre = Convert.ToInt32("0");
-            this.ThreePre = Convert.ToInt32("0");
+            this.TwoPre = 0;
+            this.ThreePre = 0;
             // Both timestamps are local time taken at construction, and the creator and updater
             // ids below start at 0.
-            this.CreatTime = Convert.ToDateTime(DateTime.Now);
-            this.CreateUser = Convert.ToInt32("0");
-            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
-            this.UpdateUser = Convert.ToInt32("0");
+            this.CreatTime = DateTime.Now;
+            this.CreateUser = 0;
+            this.UpdateTime = DateTime.Now;
+            this.UpdateUser = 0;
 
         }
 

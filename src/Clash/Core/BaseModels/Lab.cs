@@ -16,50 +16,46 @@ namespace Zalvirio.Clash.Core.BaseModels
     [Tenant("Zalvirio_BaseData")]
     public class Lab
     {
-        /// <summary>
-        /// Each Convert call wraps a literal and returns it unchanged in the target type, so these
-        /// lines are plain default assignments.
-        /// </summary>
         public Lab()
         {
             //构造函数初始化
-            this.CName = Convert.ToString("");
+            this.CName = "";
             // Name, explanation, HTML and XML text all start as empty strings rather than null.
-            this.EName = Convert.ToString("");
-            this.HCName = Convert.ToString("");
-            this.CExplain = Convert.ToString("");
-            this.EExplain = Convert.ToString("");
-            this.HCExplain = Convert.ToString("");
-            this.CPExplain = Convert.ToString("");
-            this.CExplainHtml = Convert.ToString("");
-            this.EExplainHtml = Convert.ToString("");
-            this.HCExplainHtml = Convert.ToString("");
-            this.CPExplainHtml = Convert.ToString("");
-            this.CXml = Convert.ToString("");
-            this.EXml = Convert.ToString("");
-            this.HCXml = Convert.ToString("");
-            this.CPXml = Convert.ToString("");
+            this.EName = "";
+            this.HCName = "";
+            this.CExplain = "";
+            this.EExplain = "";
+            this.HCExplain = "";
+            this.CPExplain = "";
+            this.CExplainHtml = "";
+            this.EExplainHtml = "";
+            this.HCExplainHtml = "";
+            this.CPExplainHtml = "";
+            this.CXml = "";
+            this.EXml = "";
+            this.HCXml = "";
+            this.CPXml = "";
             // A new test is a plain entry rather than a grouping record until IsClassify is set.
             this.IsClassify = false;
             // Gender and pregnancy start at 0, the code the property comments give for both
             // groups.
-            this.Gender = Convert.ToInt32("0");
-            this.IsPregnancy = Convert.ToInt32("0");
+            this.Gender = 0;
+            this.IsPregnancy = 0;
             // MinValue and MaxValue both start at 0, so a new test holds the range 0 to 0 until
             // real bounds are entered; keep MinValue at or below MaxValue when setting them.
-            this.MinValue = Convert.ToDouble("0");
-            this.MaxValue = Convert.ToDouble("0");
+            this.MinValue = 0;
+            this.MaxValue = 0;
             // The range unit is preset to L rather than left empty, so a test saved without
             // choosing a unit still stores L.
-            this.ValueUnit = Convert.ToString("L");
-            this.LabType = Convert.ToString("");
-            this.IconType = Convert.ToInt32("0");
+            this.ValueUnit = "L";
+            this.LabType = "";
+            this.IconType = 0;
             // Both timestamps read the local clock separately at construction, so they can differ
             // by a few ticks and do not track the save time.
-            this.CreatTime = Convert.ToDateTime(DateTime.Now);
-            this.CreateUser = Convert.ToInt32("0");
-            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
-            this.UpdateUser = Convert.ToInt32("0");
+            this.CreatTime = DateTime.Now;
+            this.CreateUser = 0;
+            this.UpdateTime = DateTime.Now;
+            this.UpdateUser = 0;
 
         }
 

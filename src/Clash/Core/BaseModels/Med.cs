@@ -16,45 +16,41 @@ namespace Zalvirio.Clash.Core.BaseModels
     [Tenant("Zalvirio_BaseData")]
     public class Med
     {
-        /// <summary>
-        /// Each Convert call wraps a literal and returns it unchanged, so the body is a list of
-        /// default assignments, and none of these conversions can fail at run time.
-        /// </summary>
         public Med()
         {
             //构造函数初始化
-            this.CName = Convert.ToString("");
+            this.CName = "";
             // All fifteen name and knowledge text columns start as empty strings, not null.
-            this.EName = Convert.ToString("");
-            this.HCName = Convert.ToString("");
-            this.CExplain = Convert.ToString("");
-            this.EExplain = Convert.ToString("");
-            this.HCExplain = Convert.ToString("");
-            this.CPExplain = Convert.ToString("");
-            this.CExplainHtml = Convert.ToString("");
-            this.EExplainHtml = Convert.ToString("");
-            this.HCExplainHtml = Convert.ToString("");
-            this.CPExplainHtml = Convert.ToString("");
-            this.CXml = Convert.ToString("");
-            this.EXml = Convert.ToString("");
-            this.HCXml = Convert.ToString("");
-            this.CPXml = Convert.ToString("");
+            this.EName = "";
+            this.HCName = "";
+            this.CExplain = "";
+            this.EExplain = "";
+            this.HCExplain = "";
+            this.CPExplain = "";
+            this.CExplainHtml = "";
+            this.EExplainHtml = "";
+            this.HCExplainHtml = "";
+            this.CPExplainHtml = "";
+            this.CXml = "";
+            this.EXml = "";
+            this.HCXml = "";
+            this.CPXml = "";
             // A new drug is a plain entry until IsClassify marks it as a grouping record with
             // sub-items.
             this.IsClassify = false;
             // Gender 0 is the value the property comment lists for both sexes, so a new drug
             // applies to all patients by default.
-            this.Gender = Convert.ToInt32("0");
+            this.Gender = 0;
             // MedType starts empty, so an uncategorised drug stores an empty category rather than
             // null.
-            this.MedType = Convert.ToString("");
-            this.IconType = Convert.ToInt32("0");
+            this.MedType = "";
+            this.IconType = 0;
             // Timestamps come from DateTime.Now at construction, in local time, and the creator
             // and updater ids start at 0 until a caller sets real user ids.
-            this.CreatTime = Convert.ToDateTime(DateTime.Now);
-            this.CreateUser = Convert.ToInt32("0");
-            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
-            this.UpdateUser = Convert.ToInt32("0");
+            this.CreatTime = DateTime.Now;
+            this.CreateUser = 0;
+            this.UpdateTime = DateTime.Now;
+            this.UpdateUser = 0;
 
         }
 

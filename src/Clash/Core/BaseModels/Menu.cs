@@ -18,20 +18,20 @@ namespace Zalvirio.Clash.Core.BaseModels
         public Menu()
         {
             //构造函数初始化
-            this.Name = Convert.ToString("");
-            this.Url = Convert.ToString("");
-            this.Sort = Convert.ToInt32("0");
+            this.Name = "";
+            this.Url = "";
+            this.Sort = 0;
             // ParentId and Sort both start at 0, so new entries share the same parent value and
             // position until they are set.
-            this.ParentId = Convert.ToInt32("0");
+            this.ParentId = 0;
             // IsOpen defaults to true, so a new menu starts open.
             this.IsOpen = true;
             // Both timestamps are local time taken at construction, and the creator and updater
             // ids start at 0.
-            this.CreatTime = Convert.ToDateTime(DateTime.Now);
-            this.CreateUser = Convert.ToInt32("0");
-            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
-            this.UpdateUser = Convert.ToInt32("0");
+            this.CreatTime = DateTime.Now;
+            this.CreateUser = 0;
+            this.UpdateTime = DateTime.Now;
+            this.UpdateUser = 0;
 
         }
 

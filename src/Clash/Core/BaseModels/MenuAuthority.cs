@@ -16,12 +16,12 @@ namespace Zalvirio.Clash.Core.BaseModels
         public MenuAuthority()
         {
             //构造函数初始化
-            this.UpdateUser = Convert.ToInt32("0");
+            this.UpdateUser = 0;
             // Creation and update times read the local clock separately at construction; the
             // updater id, set first, starts at 0 like the creator id.
-            this.CreatTime = Convert.ToDateTime(DateTime.Now);
-            this.CreateUser = Convert.ToInt32("0");
-            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
+            this.CreatTime = DateTime.Now;
+            this.CreateUser = 0;
+            this.UpdateTime = DateTime.Now;
 
         }
 

@@ -17,7 +17,7 @@ namespace Zalvirio.Clash.Core.BaseModels
         public NLP_BloodTransfusionHistory()
         {
             //构造函数初始化
-            this.CName = Convert.ToString("");
+            this.CName = "";
 
         }
 

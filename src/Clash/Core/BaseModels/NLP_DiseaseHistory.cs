@@ -16,7 +16,7 @@ namespace Zalvirio.Clash.Core.BaseModels
         public NLP_DiseaseHistory()
         {
             //构造函数初始化
-            this.CName = Convert.ToString("");
+            this.CName = "";
 
         }
 

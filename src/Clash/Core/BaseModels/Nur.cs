@@ -16,50 +16,46 @@ namespace Zalvirio.Clash.Core.BaseModels
     [Tenant("Zalvirio_BaseData")]
     public class Nur
     {
-        /// <summary>
-        /// Each Convert call wraps a literal and returns it unchanged in the target type, so every
-        /// line is a plain default.
-        /// </summary>
         public Nur()
         {
             //构造函数初始化
-            this.CName = Convert.ToString("");
+            this.CName = "";
             // Names have C, E and HC variants, while the three knowledge text families each add a
             // CP variant; every one starts as an empty string.
-            this.EName = Convert.ToString("");
-            this.HCName = Convert.ToString("");
-            this.CExplain = Convert.ToString("");
-            this.EExplain = Convert.ToString("");
-            this.HCExplain = Convert.ToString("");
-            this.CPExplain = Convert.ToString("");
-            this.CExplainHtml = Convert.ToString("");
-            this.EExplainHtml = Convert.ToString("");
-            this.HCExplainHtml = Convert.ToString("");
-            this.CPExplainHtml = Convert.ToString("");
-            this.CXml = Convert.ToString("");
-            this.EXml = Convert.ToString("");
-            this.HCXml = Convert.ToString("");
-            this.CPXml = Convert.ToString("");
+            this.EName = "";
+            this.HCName = "";
+            this.CExplain = "";
+            this.EExplain = "";
+            this.HCExplain = "";
+            this.CPExplain = "";
+            this.CExplainHtml = "";
+            this.EExplainHtml = "";
+            this.HCExplainHtml = "";
+            this.CPExplainHtml = "";
+            this.CXml = "";
+            this.EXml = "";
+            this.HCXml = "";
+            this.CPXml = "";
             // A new nursing item is a plain entry until IsClassify marks it as a grouping record.
             this.IsClassify = false;
             // Gender and pregnancy start at 0, the code the property comments give for both
             // groups, so the item applies to all patients by default.
-            this.Gender = Convert.ToInt32("0");
-            this.IsPregnancy = Convert.ToInt32("0");
+            this.Gender = 0;
+            this.IsPregnancy = 0;
             // The default age window is 0 to 72000, in the unit named on the properties; keep
             // MinAge at or below MaxAge when narrowing it.
-            this.MinAge = Convert.ToInt32("0");
-            this.MaxAge = Convert.ToInt32("72000");
+            this.MinAge = 0;
+            this.MaxAge = 72000;
             // NurType starts empty, so an uncategorised item stores an empty category rather than
             // null.
-            this.NurType = Convert.ToString("");
-            this.IconType = Convert.ToInt32("0");
+            this.NurType = "";
+            this.IconType = 0;
             // Both timestamps are local time fixed at construction, and the creator and updater
             // ids start at 0.
-            this.CreatTime = Convert.ToDateTime(DateTime.Now);
-            this.CreateUser = Convert.ToInt32("0");
-            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
-            this.UpdateUser = Convert.ToInt32("0");
+            this.CreatTime = DateTime.Now;
+            this.CreateUser = 0;
+            this.UpdateTime = DateTime.Now;
+            this.UpdateUser = 0;
 
         }
 

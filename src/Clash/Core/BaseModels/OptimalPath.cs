@@ -18,19 +18,19 @@ namespace Zalvirio.Clash.Core.BaseModels
         public OptimalPath()
         {
             //构造函数初始化
-            this.Name = Convert.ToString("");
-            this.EName = Convert.ToString("");
-            this.Explain = Convert.ToString("");
+            this.Name = "";
+            this.EName = "";
+            this.Explain = "";
             // TableName and TableId identify a row only together; a new path has an empty name and
             // Id 0 until both are set.
-            this.TableName = Convert.ToString("");
+            this.TableName = "";
             // IsUse starts true, so a new path is in use unless it is switched off.
             this.IsUse = true;
             // Timestamps come from the local clock at construction, and the user ids start at 0.
-            this.CreatTime = Convert.ToDateTime(DateTime.Now);
-            this.CreateUser = Convert.ToInt32("0");
-            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
-            this.UpdateUser = Convert.ToInt32("0");
+            this.CreatTime = DateTime.Now;
+            this.CreateUser = 0;
+            this.UpdateTime = DateTime.Now;
+            this.UpdateUser = 0;
 
         }
 

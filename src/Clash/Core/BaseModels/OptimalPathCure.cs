@@ -22,15 +22,15 @@ namespace Zalvirio.Clash.Core.BaseModels
         public OptimalPathCure()
         {
             //构造函数初始化
-            this.TblName = Convert.ToString("");
+            this.TblName = "";
             // IsUse starts true, so a new entry counts as in use.
             this.IsUse = true;
             // Creation and update times are local time fixed at construction, and the user ids
             // start at 0.
-            this.CreatTime = Convert.ToDateTime(DateTime.Now);
-            this.CreateUser = Convert.ToInt32("0");
-            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
-            this.UpdateUser = Convert.ToInt32("0");
+            this.CreatTime = DateTime.Now;
+            this.CreateUser = 0;
+            this.UpdateTime = DateTime.Now;
+            this.UpdateUser = 0;
 
         }
 

@@ -18,16 +18,16 @@ namespace Zalvirio.Clash.Core.BaseModels
         public OptimalPathScheme()
         {
             //构造函数初始化
-            this.TblName = Convert.ToString("");
+            this.TblName = "";
             // Explain starts empty, so unlike OptimalPathCure a new scheme never has a null note.
-            this.Explain = Convert.ToString("");
+            this.Explain = "";
             // IsUse starts true, so a new scheme is in use unless it is switched off.
             this.IsUse = true;
             // Timestamps are local time taken at construction.
-            this.CreatTime = Convert.ToDateTime(DateTime.Now);
-            this.CreateUser = Convert.ToInt32("0");
-            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
-            this.UpdateUser = Convert.ToInt32("0");
+            this.CreatTime = DateTime.Now;
+            this.CreateUser = 0;
+            this.UpdateTime = DateTime.Now;
+            this.UpdateUser = 0;
 
         }
 

@@ -16,45 +16,41 @@ namespace Zalvirio.Clash.Core.BaseModels
     [Tenant("Zalvirio_BaseData")]
     public class Pre
     {
-        /// <summary>
-        /// Each Convert call wraps a literal and returns it unchanged, so the body only sets
-        /// defaults.
-        /// </summary>
         public Pre()
         {
             //构造函数初始化
-            this.CName = Convert.ToString("");
+            this.CName = "";
             // All fifteen name and knowledge text columns start as empty strings rather than null.
-            this.EName = Convert.ToString("");
-            this.HCName = Convert.ToString("");
-            this.CExplain = Convert.ToString("");
-            this.EExplain = Convert.ToString("");
-            this.HCExplain = Convert.ToString("");
-            this.CPExplain = Convert.ToString("");
-            this.CExplainHtml = Convert.ToString("");
-            this.EExplainHtml = Convert.ToString("");
-            this.HCExplainHtml = Convert.ToString("");
-            this.CPExplainHtml = Convert.ToString("");
-            this.CXml = Convert.ToString("");
-            this.EXml = Convert.ToString("");
-            this.HCXml = Convert.ToString("");
-            this.CPXml = Convert.ToString("");
+            this.EName = "";
+            this.HCName = "";
+            this.CExplain = "";
+            this.EExplain = "";
+            this.HCExplain = "";
+            this.CPExplain = "";
+            this.CExplainHtml = "";
+            this.EExplainHtml = "";
+            this.HCExplainHtml = "";
+            this.CPExplainHtml = "";
+            this.CXml = "";
+            this.EXml = "";
+            this.HCXml = "";
+            this.CPXml = "";
             // A new premise is a plain entry until IsClassify marks it as a grouping record.
             this.IsClassify = false;
             // Gender and pregnancy start at 0, the code the property comments give for both
             // groups; premises have no age window.
-            this.Gender = Convert.ToInt32("0");
-            this.IsPregnancy = Convert.ToInt32("0");
+            this.Gender = 0;
+            this.IsPregnancy = 0;
             // PreType starts empty, so an uncategorised premise stores an empty category.
-            this.PreType = Convert.ToString("");
-            this.IconType = Convert.ToInt32("0");
+            this.PreType = "";
+            this.IconType = 0;
             // CreatTime and UpdateTime each read DateTime.Now, so they hold local time from
             // construction and can differ by a few ticks.
-            this.CreatTime = Convert.ToDateTime(DateTime.Now);
+            this.CreatTime = DateTime.Now;
             // Creator and updater ids start at 0 until a caller assigns real user ids.
-            this.CreateUser = Convert.ToInt32("0");
-            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
-            this.UpdateUser = Convert.ToInt32("0");
+            this.CreateUser = 0;
+            this.UpdateTime = DateTime.Now;
+            this.UpdateUser = 0;
 
         }
 

@@ -18,15 +18,15 @@ namespace Zalvirio.Clash.Core.BaseModels
         public Relation()
         {
             //构造函数初始化
-            this.MainTblName = Convert.ToString("");
+            this.MainTblName = "";
             // Both table names start empty, so a link means something only after the name and Id
             // are set on each side.
-            this.FrormTblName = Convert.ToString("");
+            this.FrormTblName = "";
             // Timestamps are local time taken at construction.
-            this.CreatTime = Convert.ToDateTime(DateTime.Now);
-            this.CreateUser = Convert.ToInt32("0");
-            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
-            this.UpdateUser = Convert.ToInt32("0");
+            this.CreatTime = DateTime.Now;
+            this.CreateUser = 0;
+            this.UpdateTime = DateTime.Now;
+            this.UpdateUser = 0;
 
         }
 

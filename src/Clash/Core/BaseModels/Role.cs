@@ -16,13 +16,13 @@ namespace Zalvirio.Clash.Core.BaseModels
         public Role()
         {
             //构造函数初始化
-            this.CName = Convert.ToString("");
+            this.CName = "";
             // CreatTime and UpdateTime each read DateTime.Now at construction, so both are local
             // time and can differ by a few ticks; the creator and updater ids start at 0.
-            this.CreatTime = Convert.ToDateTime(DateTime.Now);
-            this.CreateUser = Convert.ToInt32("0");
-            this.UpdateTime = Convert.ToDateTime(DateTime.Now);
-            this.UpdateUser = Convert.ToInt32("0");
+            this.CreatTime = DateTime.Now;
+            this.CreateUser = 0;
+            this.UpdateTime = DateTime.Now;
+            this.UpdateUser = 0;
 
         }
 

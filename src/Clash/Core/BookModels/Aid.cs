@@ -10,7 +10,7 @@ namespace Zalvirio.Clash.Core.BookModels
         public Aid()
         {
             // New rows write Node 0, while rows read with NULL keep null.
-            Node = Convert.ToInt32("0");
+            Node = 0;
         }
         [SugarColumn(IsPrimaryKey = true)]
         public int KEY_NO { get; set; }

@@ -10,7 +10,7 @@ namespace Zalvirio.Clash.Core.BookModels
         public Ana()
         {
             // Node defaults to 0 instead of null.
-            Node = Convert.ToInt32("0");
+            Node = 0;
         }
         /// <summary>
         /// Caller supplies KEY_NO; there is no identity on this table.

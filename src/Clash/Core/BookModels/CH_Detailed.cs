@@ -13,11 +13,11 @@ namespace Zalvirio.Clash.Core.BookModels
         /// </summary>
         public CH_Detailed()
         {
-            CH_Key_no = Convert.ToString("病历门诊号");
-            Type = Convert.ToString("词条类型");
-            Key_no = Convert.ToString("词条编号");
-            Cvocable = Convert.ToString("词条名");
-            Dept = Convert.ToString("词条科室");
+            CH_Key_no = "病历门诊号";
+            Type = "词条类型";
+            Key_no = "词条编号";
+            Cvocable = "词条名";
+            Dept = "词条科室";
         }
         /// <summary>
         /// Database-generated key.

@@ -10,7 +10,7 @@ namespace Zalvirio.Clash.Core.BookModels
         public Chk()
         {
             // Node starts at 0 for new rows; stored NULLs still read back as null.
-            Node = Convert.ToInt32("0");
+            Node = 0;
         }
         [SugarColumn(IsPrimaryKey = true)]
         public int KEY_NO { get; set; }

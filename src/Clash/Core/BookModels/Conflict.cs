@@ -11,7 +11,7 @@ namespace Zalvirio.Clash.Core.BookModels
         {
             // Only CvocableType gets a default; it starts empty while the other nullable fields
             // start null.
-            CvocableType = Convert.ToString("");
+            CvocableType = "";
         }
         [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
         public int KEY_NO { get; set; }

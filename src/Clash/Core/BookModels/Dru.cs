@@ -10,7 +10,7 @@ namespace Zalvirio.Clash.Core.BookModels
         public Dru()
         {
             // New rows write Node 0; NULLs already stored still read as null.
-            Node = Convert.ToInt32("0");
+            Node = 0;
         }
 
         [SugarColumn(IsPrimaryKey = true)]

@@ -11,14 +11,14 @@ namespace Zalvirio.Clash.Core.BookModels
         {
             // Numeric fields start at -1 and text fields empty, so a new row writes no NULL unless
             // a field is set to null.
-            Norm = Convert.ToString("");
-            Total = Convert.ToInt32("-1");
-            Unit = Convert.ToString("");
-            Usage = Convert.ToString("");
-            Dosage = Convert.ToDouble("-1");
-            DosageUnit = Convert.ToString("");
-            UseFrequency = Convert.ToString("");
-            UseDays = Convert.ToInt32("-1");
+            Norm = "";
+            Total = -1;
+            Unit = "";
+            Usage = "";
+            Dosage = -1;
+            DosageUnit = "";
+            UseFrequency = "";
+            UseDays = -1;
         }
         /// <summary>
         /// ID is the identity key; KEY_NO is a separate column the caller sets.

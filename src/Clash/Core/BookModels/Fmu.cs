@@ -10,7 +10,7 @@ namespace Zalvirio.Clash.Core.BookModels
         public Fmu()
         {
             // Node defaults to 0 for new rows only; stored NULLs read as null.
-            Node = Convert.ToInt32("0");
+            Node = 0;
         }
         [SugarColumn(IsPrimaryKey = true)]
         public int KEY_NO { get; set; }

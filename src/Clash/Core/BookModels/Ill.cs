@@ -22,8 +22,8 @@ namespace Zalvirio.Clash.Core.BookModels
         public int markill { get; set; }
         public int? SexMark { get; set; }
         /// <summary>
-        /// Convert.ToInt32 of "0" yields 0, so a new instance starts with Node 0 rather than null.
+        /// A new instance starts with Node 0 rather than null.
         /// </summary>
-        public int? Node { get; set; } = Convert.ToInt32("0");
+        public int? Node { get; set; } = 0;
     }
 }

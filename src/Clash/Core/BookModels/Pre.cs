@@ -15,6 +15,6 @@ namespace Zalvirio.Clash.Core.BookModels
         public int KEY_NO { get; set; }
         public string CVOCABLE { get; set; } = null!;
         public string Py { get; set; } = null!;
-        public int? Node { get; set; } = Convert.ToInt32("0");
+        public int? Node { get; set; } = 0;
     }
 }

@@ -18,6 +18,6 @@ namespace Zalvirio.Clash.Core.BookModels
         public string FrontWord { get; set; } = null!;
         public string RearWord { get; set; } = null!;
         public int Mark { get; set; }
-        public int SpecialTag { get; set; } = Convert.ToInt32("0");
+        public int SpecialTag { get; set; } = 0;
     }
 }

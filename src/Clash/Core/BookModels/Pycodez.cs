@@ -20,8 +20,8 @@ namespace Zalvirio.Clash.Core.BookModels
         public string? Pycodebk { get; set; }
         public int Mark { get; set; }
         /// <summary>
-        /// Convert.ToInt32 of "0" yields 0, so a new row gets SpecialTag 0 unless set.
+        /// A new row gets SpecialTag 0 unless set.
         /// </summary>
-        public int SpecialTag { get; set; } = Convert.ToInt32("0");
+        public int SpecialTag { get; set; } = 0;
     }
 }

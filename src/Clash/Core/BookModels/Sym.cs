@@ -49,11 +49,11 @@ namespace Zalvirio.Clash.Core.BookModels
         /// <summary>
         /// 节点
         /// </summary>
-        public int? Node { get; set; } = Convert.ToInt32("0");
+        public int? Node { get; set; } = 0;
 
         /// <summary>
         /// 特殊部分标记
         /// </summary>
-        public int IsDirectionPart { get; set; } = Convert.ToInt32("0");
+        public int IsDirectionPart { get; set; } = 0;
     }
 }

@@ -1,6 +1,6 @@
 /*
  * Maps the Syn table under the book tenant, keyed by non-identity KEY_NO; Node starts at 0 on a
- * new instance through Convert.ToInt32.
+ * new instance.
  */
 using System;
 using SqlSugar;
@@ -16,6 +16,6 @@ namespace Zalvirio.Clash.Core.BookModels
         public string CVOCABLE { get; set; } = null!;
         public string Py { get; set; } = null!;
         public string SYMLINK { get; set; } = null!;
-        public int? Node { get; set; } = Convert.ToInt32("0");
+        public int? Node { get; set; } = 0;
     }
 }

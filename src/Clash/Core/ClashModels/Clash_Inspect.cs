@@ -17,16 +17,16 @@ public class Clash_Inspect
     /// </summary>
     public Clash_Inspect()
     {
-        Name = Convert.ToString("");
-        CrisisMin = Convert.ToDouble("-1");
-        CrisisMax = Convert.ToDouble("-1");
-        CrisisTips = Convert.ToString("");
-        Unit = Convert.ToString("");
-        Additional = Convert.ToString("");
-        AdditionalValue = Convert.ToString("");
-        AnalysisEntry = Convert.ToString("");
-        Sex = Convert.ToString("");
-        Age = Convert.ToString("");
+        Name = "";
+        CrisisMin = -1;
+        CrisisMax = -1;
+        CrisisTips = "";
+        Unit = "";
+        Additional = "";
+        AdditionalValue = "";
+        AnalysisEntry = "";
+        Sex = "";
+        Age = "";
     }
     /// <summary>
     /// 表主键

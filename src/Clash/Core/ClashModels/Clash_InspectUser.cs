@@ -16,10 +16,10 @@ public class Clash_InspectUser
     /// </summary>
     public Clash_InspectUser()
     {
-        UserId = Convert.ToInt32("0");
+        UserId = 0;
         CreateTime = DateTime.Now;
         ModifyTime = DateTime.Now;
-        CurdUser = Convert.ToInt32("0");
+        CurdUser = 0;
     }
     /// <summary>
     /// 表主键

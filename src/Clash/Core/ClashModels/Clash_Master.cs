@@ -12,10 +12,10 @@ namespace Zalvirio.Clash.Core.ClashModels
     {
         public Clash_Master()
         {
-            ClashCount = Convert.ToInt32("0");
+            ClashCount = 0;
             // Text columns start as empty strings, so a new row writes "" rather than NULL.
-            MarkContent = Convert.ToString("");
-            SuggestedContent = Convert.ToString("");
+            MarkContent = "";
+            SuggestedContent = "";
             CreateTime = DateTime.Now;
             ModifyTime = DateTime.Now;
         }

@@ -13,7 +13,7 @@ namespace Zalvirio.Clash.Core.ClashModels
             // slightly.
             CreateTime = DateTime.Now;
             ModifyTime = DateTime.Now;
-            CurdUser = Convert.ToInt32("0");
+            CurdUser = 0;
         }
         /// <summary>
         /// The database assigns Id on insert; leave it 0 on new rows.

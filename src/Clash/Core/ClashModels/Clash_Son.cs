@@ -10,12 +10,12 @@ namespace Zalvirio.Clash.Core.ClashModels
         public Clash_Son()
         {
             // All six text columns start empty, never null, on a new object.
-            TblName = Convert.ToString("");
-            TblId = Convert.ToString("");
-            TblCName = Convert.ToString("");
-            MinValue = Convert.ToString("");
-            MaxValue = Convert.ToString("");
-            UnitValue = Convert.ToString("");
+            TblName = "";
+            TblId = "";
+            TblCName = "";
+            MinValue = "";
+            MaxValue = "";
+            UnitValue = "";
         }
         [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
         public int Id { get; set; }

@@ -9,11 +9,11 @@ namespace Zalvirio.Clash.Core.ClashModels
     {
         public Default_AgeUnit()
         {
-            Name = Convert.ToString("");
+            Name = "";
             // Local time, read twice, so CreateTime and ModifyTime may differ slightly.
             CreateTime = DateTime.Now;
             ModifyTime = DateTime.Now;
-            CurdUser = Convert.ToInt32("0");
+            CurdUser = 0;
         }
         /// <summary>
         /// Not an identity column: the caller must supply Id on insert.

@@ -10,10 +10,10 @@ namespace Zalvirio.Clash.Core.ClashModels
         public Default_DruUnit()
         {
             // Name starts empty rather than null.
-            Name = Convert.ToString("");
+            Name = "";
             CreateTime = DateTime.Now;
             ModifyTime = DateTime.Now;
-            CurdUser = Convert.ToInt32("0");
+            CurdUser = 0;
         }
         /// <summary>
         /// Id is not generated here; inserts must carry an explicit value.

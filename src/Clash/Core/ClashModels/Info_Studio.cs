@@ -9,8 +9,8 @@ namespace Zalvirio.Clash.Core.ClashModels
     {
         public Info_Studio()
         {
-            Name = Convert.ToString("");
-            Description = Convert.ToString("");
+            Name = "";
+            Description = "";
             CreateTime = DateTime.Now;
             ModifyTime = DateTime.Now;
         }

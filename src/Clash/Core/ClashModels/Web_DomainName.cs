@@ -10,7 +10,7 @@ namespace Zalvirio.Clash.Core.ClashModels
         public Web_DomainName()
         {
             // DomainName starts empty, never null.
-            DomainName = Convert.ToString("");
+            DomainName = "";
             CreateTime = DateTime.Now;
             ModifyTime = DateTime.Now;
         }
