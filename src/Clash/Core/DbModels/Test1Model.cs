@@ -10,8 +10,7 @@ namespace Zalvirio.Clash.Core.DbModels;
 public class Test1Model
 {
     /// <summary>
-    /// This test table lives under tenant "data1_1" and namespace Zalvirio.Clash.Core.DbModels, even
-    /// though the file sits under CDS.
+    /// This test table lives under tenant "data1_1" and namespace Zalvirio.Clash.Core.DbModels.
     /// </summary>
     public Test1Model()
     {
